@@ -69,8 +69,7 @@ namespace CrossPlatformApp.Droid.Data
         }
         public async Task InitDatbaseAsync()
         {
-            // Every public method calls this first because it is what sets the connection string;
-            // ClearCoordinates does not call it and only works after another method has run.
+            // Every public method calls this first because it is what sets the connection string.
             ConnectionString = $"Data Source={PathDb};Version=3";
             // The schema is only created when the file is missing, so an existing database keeps
             // its old tables and data even if the CREATE statements below change.
@@ -101,6 +100,7 @@ namespace CrossPlatformApp.Droid.Data
         /// </summary>
         public async Task ClearCoordinates()
         {
+            await InitDatbaseAsync();
             var query = "DELETE FROM Coordinates";
             await TemplateProcess(query, async com =>
             {
