@@ -1,4 +1,5 @@
 using System;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -127,6 +128,10 @@ namespace CrossPlatformApp.Droid.Tests
             Assert.Equal("04.03.2026", points[0].Date);
             Assert.Equal("05:06:07", points[0].Time);
             Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), points[1].Date);
+
+            // A database kept from before, without the Coordinates table: the insert fails.
+            File.WriteAllText(PathDb, "");
+            await Assert.ThrowsAnyAsync<DbException>(() => manager.AddCoordinates("356938035643809", 1, 2));
         }
 
         [Fact]

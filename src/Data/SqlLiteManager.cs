@@ -181,14 +181,14 @@ namespace CrossPlatformApp.Droid.Data
             var query = $@"UPDATE Settings SET IsEconomicalMode={status}";
             await TemplateProcess(query, async dbCommand =>
             {
-                // A failure here is swallowed, so the caller always sees success.
+                // A failure here is passed on to the caller.
                 try
                 {
                     var result = await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
                 
                 return true;
@@ -261,9 +261,8 @@ namespace CrossPlatformApp.Droid.Data
                 }
                 catch
                 {
-                    // Any failure on insert is swallowed and reported as one affected row, so
-                    // callers cannot tell whether the point was stored.
-                    return 1;
+                    // Any failure on insert is passed on, so callers know the point was not stored.
+                    throw;
                 }
 
             });
