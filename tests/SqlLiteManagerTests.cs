@@ -137,6 +137,7 @@ namespace CrossPlatformApp.Droid.Tests
         [Fact]
         public async Task GetLastCoordinateReturnsTheLatestPoint()
         {
+            Assert.Null(await manager.GetLastCoordinate());
             await manager.AddCoordinates("1", 1, 1, new DateTime(2026, 1, 1, 10, 0, 0));
             await manager.AddCoordinates("1", 2, 2, new DateTime(2025, 1, 1, 9, 0, 0));
 

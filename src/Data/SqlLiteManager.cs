@@ -305,8 +305,11 @@ namespace CrossPlatformApp.Droid.Data
             return await TemplateProcess(query,async com =>
             {
                 var reader = await (com as SqliteCommand).ExecuteReaderAsync();
-                // With no points stored, Read returns false and reading the columns throws.
-                reader.Read();
+                // With no points stored, Read returns false and there is no point to return.
+                if (!reader.Read())
+                {
+                    return null;
+                }
                 return new Coordinate
                 {
                     Coordinates = reader["Coords"].ToString(),
