@@ -19,7 +19,7 @@ namespace CrossPlatformApp.Droid.Data
         /// <summary>
         /// Базовый шаблон для запросов в БД
         /// </summary>
-        public async Task<T> TemplateProcess<T>(string command,  Func<IDbCommand, Task<T>> commandType)
+        public async Task<T> TemplateProcess<T>(string command,  Func<IDbCommand, Task<T>> callback)
         {
             // If the callback throws, the exception propagates and the using blocks still dispose
             // the command and connection.
@@ -33,7 +33,7 @@ namespace CrossPlatformApp.Droid.Data
                     cmd.CommandType = CommandType.Text;
                     // Each call opens its own connection, so separate calls never share a
                     // transaction.
-                    result = await commandType(cmd as SqliteCommand);
+                    result = await callback(cmd);
                 }
                 con.Close();
             }
@@ -250,11 +250,11 @@ namespace CrossPlatformApp.Droid.Data
             var date = dateTime ?? DateTime.Now;
             string query =
                 $"INSERT INTO Coordinates (ID, Date,Time,Coords,IsSendCoords) VALUES (@imei,'{date.ToString("dd.MM.yyyy")}','{date.ToString("HH:mm:ss")}','{coords}', {0})";
-            await TemplateProcess(query, async commandType =>
+            await TemplateProcess(query, async dbCommand =>
             {
                 try
                 {
-                    var sqliteCommand = commandType as SqliteCommand;
+                    var sqliteCommand = dbCommand as SqliteCommand;
                     sqliteCommand.Parameters.AddWithValue("@imei", imei);
                     var result = await sqliteCommand.ExecuteNonQueryAsync();
                     return result;
