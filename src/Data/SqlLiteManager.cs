@@ -49,8 +49,7 @@ namespace CrossPlatformApp.Droid.Data
                 $@"UPDATE Settings SET  LastPutCoordinates='{DateTime.Now}'";
             await TemplateProcess(query, async coms =>
             {
-                var result = await (coms as SqliteCommand).ExecuteNonQueryAsync();
-                return result;
+                return await (coms as SqliteCommand).ExecuteNonQueryAsync();
             });
         }
         /// <summary>
@@ -63,8 +62,7 @@ namespace CrossPlatformApp.Droid.Data
                 $@"UPDATE Settings SET LastSendCoordinates='{DateTime.Now}'";
             await TemplateProcess(query, async coms =>
             {
-                var result = await (coms as SqliteCommand).ExecuteNonQueryAsync();
-                return result;
+                return await (coms as SqliteCommand).ExecuteNonQueryAsync();
             });
         }
         public async Task InitDatbaseAsync()
@@ -91,8 +89,7 @@ namespace CrossPlatformApp.Droid.Data
                                          INSERT INTO CustomSettings (PupilId,PasswordSettings,FrequencyCoords,TreasholdCoords,TelNumberSos1,TelNumberSos2, SendPath) VALUES(0,'','1','25','0','0','https://ws.school-tracker.example/cab.online.ws/api2/gps/add_device_coordinates')";
             await TemplateProcess(settingsTable, async dbCommand =>
             {
-                var result = await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
-                return result;
+                return await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
             });
         }
         /// <summary>
@@ -104,8 +101,7 @@ namespace CrossPlatformApp.Droid.Data
             var query = "DELETE FROM Coordinates";
             await TemplateProcess(query, async com =>
             {
-                var result = await (com as SqliteCommand).ExecuteNonQueryAsync();
-                return result;
+                return await (com as SqliteCommand).ExecuteNonQueryAsync();
             });
         }
         public async Task Update(CustomSettings settings)
@@ -131,8 +127,7 @@ namespace CrossPlatformApp.Droid.Data
                 sqliteCommand.Parameters.AddWithValue("@telNumberSos1", settings.NamberSos1 ?? string.Empty);
                 sqliteCommand.Parameters.AddWithValue("@telNumberSos2", settings.NamberSos2 ?? string.Empty);
                 sqliteCommand.Parameters.AddWithValue("@sendPath", settings.SendPath ?? string.Empty);
-                var result = await sqliteCommand.ExecuteNonQueryAsync();
-                return result;
+                return await sqliteCommand.ExecuteNonQueryAsync();
             });
         }
         public async Task<CustomSettings> GetCustomSettings()
@@ -170,8 +165,7 @@ namespace CrossPlatformApp.Droid.Data
             var query = $@"UPDATE Settings SET IsWorkService={status}";
             await TemplateProcess(query, async dbCommand =>
             {
-                var result = await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
-                return result;
+                return await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
             });
         }
         public async Task ChangeStatusEconomicalMode(bool flag)
@@ -184,7 +178,7 @@ namespace CrossPlatformApp.Droid.Data
                 // A failure here is passed on to the caller.
                 try
                 {
-                    var result = await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
+                    await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
                 }
                 catch (Exception)
                 {
@@ -234,10 +228,9 @@ namespace CrossPlatformApp.Droid.Data
                         settings.LastPutCoordinates = reader["LastPutCoordinates"].ToString();
                         settings.CurrentMode = reader["CurrentMode"].ToString();
                         settings.IsWorkService = bool.Parse(reader["IsWorkService"].ToString());
-                        var economicalMode = reader["IsEconomicalMode"].ToString();
                         // Compared as text instead of parsed, so a value that is not "True" reads
                         // as false instead of throwing.
-                        settings.IsEconomicalMode = economicalMode == "True";
+                        settings.IsEconomicalMode = reader["IsEconomicalMode"].ToString() == "True";
                     }
                     return settings;
                 });
@@ -256,8 +249,7 @@ namespace CrossPlatformApp.Droid.Data
                 {
                     var sqliteCommand = dbCommand as SqliteCommand;
                     sqliteCommand.Parameters.AddWithValue("@imei", imei);
-                    var result = await sqliteCommand.ExecuteNonQueryAsync();
-                    return result;
+                    return await sqliteCommand.ExecuteNonQueryAsync();
                 }
                 catch
                 {
