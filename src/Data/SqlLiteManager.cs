@@ -176,15 +176,7 @@ namespace CrossPlatformApp.Droid.Data
             await TemplateProcess(query, async dbCommand =>
             {
                 // A failure here is passed on to the caller.
-                try
-                {
-                    await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
-                }
-                catch (Exception)
-                {
-                    throw;
-                }
-                
+                await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
                 return true;
             });
         }
@@ -245,18 +237,10 @@ namespace CrossPlatformApp.Droid.Data
                 $"INSERT INTO Coordinates (ID, Date,Time,Coords,IsSendCoords) VALUES (@imei,'{date.ToString("dd.MM.yyyy")}','{date.ToString("HH:mm:ss")}','{coords}', {0})";
             await TemplateProcess(query, async dbCommand =>
             {
-                try
-                {
-                    var sqliteCommand = dbCommand as SqliteCommand;
-                    sqliteCommand.Parameters.AddWithValue("@imei", imei);
-                    return await sqliteCommand.ExecuteNonQueryAsync();
-                }
-                catch
-                {
-                    // Any failure on insert is passed on, so callers know the point was not stored.
-                    throw;
-                }
-
+                // Any failure on insert is passed on, so callers know the point was not stored.
+                var sqliteCommand = dbCommand as SqliteCommand;
+                sqliteCommand.Parameters.AddWithValue("@imei", imei);
+                return await sqliteCommand.ExecuteNonQueryAsync();
             });
         }
         /// <summary>
