@@ -82,12 +82,12 @@ namespace CrossPlatformApp.Droid.Data
             // Runs as a single batch of several statements; the two INSERTs seed exactly one
             // Settings row and one CustomSettings row, which the later UPDATE statements without
             // WHERE rely on to change that single row.
-            var settingsTable =$@"CREATE TABLE Settings (ID INTEGER PRIMARY KEY AUTOINCREMENT , CurrentCoorditates ntext, LastPutCoordinates ntext,LastSendCoordinates ntext, CurrentMode ntext, IsWorkService bit, IsEconomicalMode bit);
+            var createTables =$@"CREATE TABLE Settings (ID INTEGER PRIMARY KEY AUTOINCREMENT , CurrentCoorditates ntext, LastPutCoordinates ntext,LastSendCoordinates ntext, CurrentMode ntext, IsWorkService bit, IsEconomicalMode bit);
                                          CREATE TABLE Coordinates (IDS INTEGER PRIMARY KEY AUTOINCREMENT, ID double, Date ntext, Time ntext, Coords ntext, IsSendCoords bit);
                                          CREATE TABLE CustomSettings (ID INTEGER PRIMARY KEY AUTOINCREMENT, PupilId int, PasswordSettings ntext, FrequencyCoords ntext, TreasholdCoords ntext,TelNumberSos1 ntext,TelNumberSos2 ntext, SendPath ntext);
                                          INSERT INTO Settings (CurrentCoorditates,LastPutCoordinates,LastSendCoordinates,CurrentMode,IsWorkService,IsEconomicalMode) VALUES('4324324234', '12.12.2012 14:34', '12.12.2012 14:34', 'Активен',0,0);
                                          INSERT INTO CustomSettings (PupilId,PasswordSettings,FrequencyCoords,TreasholdCoords,TelNumberSos1,TelNumberSos2, SendPath) VALUES(0,'','1','25','0','0','https://ws.school-tracker.example/cab.online.ws/api2/gps/add_device_coordinates')";
-            await TemplateProcess(settingsTable, async dbCommand =>
+            await TemplateProcess(createTables, async dbCommand =>
             {
                 return await (dbCommand as SqliteCommand).ExecuteNonQueryAsync();
             });
